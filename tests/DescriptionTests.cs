@@ -1,0 +1,16 @@
+using System.ComponentModel;
+using Xunit;
+namespace DevExpress.XtraMap {
+    public class DescriptionTests {
+        class Map {
+            [DevExpressXtraMapLocalizedDescription("ZoomLevel")]
+            public double ZoomLevel { get; set; }
+        }
+        [Fact]
+        public void DescriptionIsTheResourceText() {
+            PropertyDescriptor property = TypeDescriptor.GetProperties(typeof(Map))["ZoomLevel"];
+            Assert.Equal("How far the map is zoomed in.", property.Description);
+            Assert.Equal("How far the map is zoomed in.", property.Description);
+        }
+    }
+}
