@@ -10,7 +10,9 @@ namespace DevExpress.XtraMap {
         public void DescriptionIsTheResourceText() {
             PropertyDescriptor property = TypeDescriptor.GetProperties(typeof(Map))["ZoomLevel"];
             Assert.Equal("How far the map is zoomed in.", property.Description);
-            Assert.Equal("How far the map is zoomed in.", property.Description);
+            // The descriptor keeps its first read, so the attribute is read again itself.
+            DescriptionAttribute attribute = (DescriptionAttribute)property.Attributes[typeof(DescriptionAttribute)];
+            Assert.Equal("How far the map is zoomed in.", attribute.Description);
         }
     }
 }
